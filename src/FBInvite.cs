@@ -10,16 +10,13 @@ static public class FBInvite
         Uri targetUrl = new Uri("https://play.google.com/store/apps/details?id=com.example.puzzlegame");
         Uri previewImageUrl = new Uri("http://i.imgur.com/4TkhGK8.png");
 
-        Uri targetAppLinkUrl = targetUrl;
-        Uri previewImageLinkUrl = previewImageUrl;
-		
 		// Built once on the first invite and reused, so every call passes the same delegate
 		// instance.
 		if(sAppInviteDelegate == null)
 		{
 			sAppInviteDelegate = AppInviteCallback;
 		}
-        FB.Mobile.AppInvite(targetAppLinkUrl, previewImageLinkUrl, sAppInviteDelegate);
+        FB.Mobile.AppInvite(targetUrl, previewImageUrl, sAppInviteDelegate);
     }
  
 	private static void AppInviteCallback (IAppInviteResult result) {
