@@ -3,8 +3,8 @@ using System;
 using System.Collections.Generic;
 namespace UnityEngine
 {
-	public class GameObject { public List<MonoBehaviour> c = new(); public T AddComponent<T>() where T : MonoBehaviour, new() { T t = new() { gameObject = this }; c.Add(t); return t; } }
-	public class MonoBehaviour { public GameObject gameObject; public T GetComponent<T>() where T : MonoBehaviour => gameObject.c.Find(x => x is T) as T; }
+	public class GameObject { public List<MonoBehaviour> components = new(); public T AddComponent<T>() where T : MonoBehaviour, new() { T t = new() { gameObject = this }; components.Add(t); return t; } }
+	public class MonoBehaviour { public GameObject gameObject; public T GetComponent<T>() where T : MonoBehaviour => gameObject.components.Find(x => x is T) as T; }
 	public static class Debug { public static void Log(object m) => Console.WriteLine(m); public static void LogError(object m) => Console.WriteLine(m); }
 }
 namespace UnityEngine.SceneManagement
